@@ -434,7 +434,6 @@ namespace GeneXus.Programs
       private IGxDataStore dsSC3 ;
       private IGxDataStore dsSOF ;
       private IGxDataStore dsDefault ;
-      private GeneXus.Data.NTier.IDataStoreProvider pr_sof ;
       /// <summary>
       /// The T000G4 arrays hold one buffer per selected column, with a bool[] null buffer right
       /// after each optional column. The order is the same as in T000G3 and T000G2. When adding a

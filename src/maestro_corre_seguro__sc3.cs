@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
+using ADO = GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class maestro_corre_seguro__sc3 : DataStoreHelperBase, IDataStoreHelper {
