@@ -670,6 +670,8 @@ namespace GeneXus.Programs
 				getByPrimaryKey( ) ;
 			}
 			ScanKeyEnd0G19( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
 			GX_FocusControl = edtmaestro_corre_seguro_RUT_CORREDOR_Internalname;
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 		}
@@ -690,6 +692,8 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
 			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
 			GX_FocusControl = edtmaestro_corre_seguro_RUT_CORREDOR_Internalname;
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 		}
@@ -710,6 +714,8 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
 			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
 			GX_FocusControl = edtmaestro_corre_seguro_RUT_CORREDOR_Internalname;
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 		}
@@ -738,6 +744,8 @@ namespace GeneXus.Programs
 				getByPrimaryKey( ) ;
 			}
 			ScanKeyEnd0G19( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
 			GX_FocusControl = edtmaestro_corre_seguro_RUT_CORREDOR_Internalname;
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 		}

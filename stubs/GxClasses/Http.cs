@@ -110,6 +110,8 @@ namespace GeneXus.Http
       public void ProcessRequest( HttpContext httpContext )
       {
          context.HttpContext = httpContext;
+         httpContext.Response.ContentType = "text/html";
+         httpContext.Response.Charset = "utf-8";
          string query = httpContext.Request.Url.Query;
          query = query.StartsWith("?") ? query.Substring(1) : query;
          webParms = query.Length == 0 ? new string[0] : query.Split(',');
