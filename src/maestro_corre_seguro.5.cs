@@ -51,7 +51,6 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
-			GX_msglist.DisplayMode = 1;
 		}
 
 		protected void INITTRN( )
@@ -541,7 +540,7 @@ namespace GeneXus.Programs
 			pr_sof.close(5);
 		}
 
-		public void ScanKeyStart0G19( )
+		protected void ScanKeyStart0G19( )
 		{
 			/* Using cursor T000G12 */
 			pr_sof.execute(10);
