@@ -56,6 +56,15 @@ host_start_nginx_bg() {  # background; sets NGINX_PID
   NGINX_PID=$!
 }
 
+host_start() {  # writes the nginx config, starts both in the background, stops them at exit, waits for the page
+  host_nginx_conf
+  trap host_stop EXIT
+  trap 'exit 130' INT TERM
+  host_start_fastcgi
+  host_start_nginx_bg
+  host_wait
+}
+
 host_logs() {
   local f
   for f in fastcgi.log nginx-error.log; do

@@ -18,11 +18,6 @@ grep -q "Database=$DB_NAME;" "$WEB_ROOT/web.config" ||
 
 mkdir -p "$RUN_DIR"
 host_ports_free
-host_nginx_conf
-trap host_stop EXIT
-trap 'exit 130' INT TERM
-host_start_fastcgi
-host_start_nginx_bg
-host_wait
+host_start
 echo "Serving http://127.0.0.1:$HTTP_PORT/maestro_corre_seguro.aspx (Ctrl-C stops; logs in $RUN_DIR)"
 wait "$NGINX_PID"

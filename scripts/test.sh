@@ -21,12 +21,7 @@ rm -rf "$WEB_ROOT" && mkdir -p "$RUN_DIR" "$WEB_ROOT"
 cp -r web/. "$WEB_ROOT/"
 sed -i "s/Database=maestro_corre_seguro;/Database=$DB;/g" "$WEB_ROOT/web.config"
 
-host_nginx_conf
-trap host_stop EXIT
-trap 'exit 130' INT TERM
-host_start_fastcgi
-host_start_nginx_bg
-host_wait
+host_start
 
 rc=0
 MCS_BASE_URL="http://127.0.0.1:$HTTP_PORT/" \

@@ -206,8 +206,8 @@ namespace GeneXus.Data.NTier
       {
          this.context = context;
          this.helper = helper;
-         this.buffers = buffers ?? new Object[0][];
-         this.cursors = helper.getCursors() ?? new ICursor[0];
+         this.buffers = buffers;
+         this.cursors = helper.getCursors();
          this.states = new CursorState[cursors.Length];
          for ( int i = 0; i < states.Length; i++ )
          {
@@ -221,39 +221,10 @@ namespace GeneXus.Data.NTier
          {
             if ( dataStore == null )
             {
-               string storeName = helper.getDataStoreName();
-               IGxDataStore ds = context.GetDataStore( storeName );
-               dataStore = ds as GxDataStore;
-               if ( dataStore == null )
-               {
-                  throw new InvalidOperationException( "Data store '" + storeName + "' is not available." );
-               }
+               dataStore = (GxDataStore) context.GetDataStore( helper.getDataStoreName() );
             }
             return dataStore;
          }
-      }
-
-      private Cursor GetCursor( int cursor )
-      {
-         if ( cursor < 0 || cursor >= cursors.Length )
-         {
-            throw new ArgumentOutOfRangeException( "cursor", cursor, "The helper " + helper.GetType().Name + " has no cursor " + cursor + "." );
-         }
-         Cursor cur = cursors[cursor] as Cursor;
-         if ( cur == null || cur.Def == null )
-         {
-            throw new InvalidOperationException( "Cursor " + cursor + " of " + helper.GetType().Name + " has no definition." );
-         }
-         return cur;
-      }
-
-      private Object[] Buffer( int cursor )
-      {
-         if ( cursor < buffers.Length && buffers[cursor] != null )
-         {
-            return buffers[cursor];
-         }
-         return new Object[0];
       }
 
       public void execute( int cursor )
@@ -263,7 +234,7 @@ namespace GeneXus.Data.NTier
 
       public void execute( int cursor, Object[] parms )
       {
-         Cursor cur = GetCursor( cursor );
+         Cursor cur = (Cursor) cursors[cursor];
          CursorState state = states[cursor];
          state.Rows = null;
          state.Position = 0;
@@ -297,7 +268,7 @@ namespace GeneXus.Data.NTier
                   if ( rows.Count > 0 )
                   {
                      state.Status = StatusOk;
-                     helper.getResults( cursor, new RowGetter( rows[0] ), Buffer( cursor ) );
+                     helper.getResults( cursor, new RowGetter( rows[0] ), buffers[cursor] );
                   }
                   else
                   {
@@ -323,7 +294,6 @@ namespace GeneXus.Data.NTier
 
       public void readNext( int cursor )
       {
-         GetCursor( cursor );
          CursorState state = states[cursor];
          if ( state.Rows == null )
          {
@@ -334,7 +304,7 @@ namespace GeneXus.Data.NTier
          if ( state.Position < state.Rows.Count )
          {
             state.Status = StatusOk;
-            helper.getResults( cursor, new RowGetter( state.Rows[state.Position] ), Buffer( cursor ) );
+            helper.getResults( cursor, new RowGetter( state.Rows[state.Position] ), buffers[cursor] );
          }
          else
          {
@@ -345,19 +315,11 @@ namespace GeneXus.Data.NTier
 
       public int getStatus( int cursor )
       {
-         if ( cursor < 0 || cursor >= states.Length )
-         {
-            return StatusEof;
-         }
          return states[cursor].Status;
       }
 
       public void close( int cursor )
       {
-         if ( cursor < 0 || cursor >= states.Length )
-         {
-            return;
-         }
          states[cursor].Rows = null;
          states[cursor].Position = 0;
       }
@@ -365,12 +327,10 @@ namespace GeneXus.Data.NTier
       /// <summary>Binds by 1-based index into the cursor's ParDef list (Npgsql named parameters).</summary>
       private class ParameterSetter : IFieldSetter
       {
-         private readonly CursorDef def;
          private readonly NpgsqlParameter[] parameters;
 
          public ParameterSetter( CursorDef def, NpgsqlCommand cmd )
          {
-            this.def = def;
             Object[] parDefs = def.ParmDefs;
             parameters = new NpgsqlParameter[parDefs.Length];
             for ( int i = 0; i < parDefs.Length; i++ )
@@ -398,10 +358,6 @@ namespace GeneXus.Data.NTier
 
          private NpgsqlParameter At( int id )
          {
-            if ( id < 1 || id > parameters.Length )
-            {
-               throw new ArgumentOutOfRangeException( "id", id, "Cursor " + def.Name + " has " + parameters.Length + " parameters." );
-            }
             return parameters[id - 1];
          }
 
@@ -438,10 +394,6 @@ namespace GeneXus.Data.NTier
 
          private Object At( int id )
          {
-            if ( id < 1 || id > row.Length )
-            {
-               throw new ArgumentOutOfRangeException( "id", id, "The row has " + row.Length + " columns." );
-            }
             return row[id - 1];
          }
 

@@ -298,7 +298,7 @@ namespace maestro_corre_seguro.Tests
          Broker.Empty();
          Broker.Sql("INSERT INTO maestro_corre_seguro (id_maestro_corre_seguro, rut_corredor, nombre_corredor, segmentoid, fecha_nombramiento) VALUES (5, '5-5', 'Cinco', 12, '2020-01-02 03:04:05')");
 
-         HttpResponseMessageAnswer found = Validate("5");
+         AjaxAnswer found = Validate("5");
          Assert.DoesNotContain("<", found.Text);
          Assert.Equal("Cinco", (string)found.Json["gxValues"]["A226maestro_corre_seguro_NOMBRE_CORREDOR"]);
          Assert.Equal("12", (string)found.Json["gxValues"]["A207maestro_corre_seguro_segmentoid"]);
@@ -311,7 +311,7 @@ namespace maestro_corre_seguro.Tests
          Assert.Equal("1", (string)found.Json["gxProps"]["BTN_DELETE"]["Enabled"]);
          Assert.Equal("1", (string)found.Json["gxProps"]["BTN_ENTER"]["Enabled"]);
 
-         HttpResponseMessageAnswer missing = Validate("77");
+         AjaxAnswer missing = Validate("77");
          Assert.Equal("", (string)missing.Json["gxValues"]["A226maestro_corre_seguro_NOMBRE_CORREDOR"]);
          Assert.Equal("INS", (string)missing.Json["gxValues"]["Gx_mode"]);
          Assert.Equal("0", (string)missing.Json["gxProps"]["BTN_DELETE"]["Enabled"]);
@@ -326,18 +326,18 @@ namespace maestro_corre_seguro.Tests
          Assert.Equal(HttpStatusCode.BadRequest, Broker.Ajax("{\"events\":[\"VALID_NOTHING\"],\"parms\":[]}").StatusCode);
       }
 
-      private class HttpResponseMessageAnswer
+      private class AjaxAnswer
       {
          public string Text;
          public JObject Json;
       }
 
-      private static HttpResponseMessageAnswer Validate( string id )
+      private static AjaxAnswer Validate( string id )
       {
          var response = Broker.Ajax("{\"events\":[\"VALID_MAESTRO_CORRE_SEGURO_ID_MAESTRO_CORRE_SEGURO\"],\"parms\":[\"" + id + "\",\"INS\"]}");
          Assert.Equal(HttpStatusCode.OK, response.StatusCode);
          string text = response.Content.ReadAsStringAsync().Result;
-         return new HttpResponseMessageAnswer { Text = text, Json = JObject.Parse(text) };
+         return new AjaxAnswer { Text = text, Json = JObject.Parse(text) };
       }
    }
 }
