@@ -78,6 +78,19 @@ namespace GeneXus.Programs
 			Process( ) ;
 		}
 
+		protected void UserMainFullajax( )
+		{
+			INITENV( ) ;
+			INITTRN( ) ;
+			standaloneStartup( ) ;
+			Draw( ) ;
+		}
+
+		protected void Refresh( )
+		{
+			/* Its metadata takes and gives nothing. */
+		}
+
 		protected void Process( )
 		{
 			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )

@@ -97,6 +97,7 @@ namespace GeneXus.Http
       public GXMasterPage MasterPageObj;
       private readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
       private string[] webParms = new string[0];
+      private Dictionary<string, string> postedForm;
       private int nextPar;
 
       public bool IsReusable { get { return false; } }
@@ -149,9 +150,12 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc( ) { return ""; }
       public virtual bool SupportAjaxEvent( ) { return false; }
 
-      /// <summary>The posted value of a form field, "" when absent.</summary>
+      /// <summary>The posted value of a form field, "" when absent; in an Ajax event, from its form.</summary>
       protected string cgiGet( string name )
       {
+         string value;
+         if ( postedForm != null )
+            return postedForm.TryGetValue(name, out value) ? value ?? "" : "";
          return context.HttpContext.Request.Form[name] ?? "";
       }
 
@@ -242,7 +246,10 @@ namespace GeneXus.Http
 
       /// <summary>
       /// Body {"events":["EVENT"],"parms":[...]}: the iparms of the event's metadata are set from the
-      /// parms in order, its handler runs, and what it recorded is answered as JSON.
+      /// parms in order, its handler runs, and what it recorded is answered as JSON. An event whose
+      /// iparms hold postForm takes no parms for it: the body's object "form" holds the inputs as the
+      /// browser posts them ({"events":["ENTER"],"parms":[],"form":{name:value,...}}, _EventName
+      /// included), and cgiGet reads them for that request.
       /// </summary>
       private void ExecuteAjaxEvent( HttpContext httpContext )
       {
@@ -272,6 +279,8 @@ namespace GeneXus.Http
          int next = 0;
          foreach ( JToken iparm in (JArray)metadata["iparms"] )
          {
+            if ( iparm["postForm"] != null )
+               postedForm = FormOf(request["form"] as JObject);
             if ( iparm["postForm"] != null || iparm["av"] == null )
                continue;
             string text = next < parms.Count ? (string)parms[next] : "";
@@ -286,6 +295,15 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "application/json";
          httpContext.Response.Write(JsonConvert.SerializeObject(new { gxValues = answer.Values, gxProps = answer.Props, gxHiddens = answer.Hiddens, gxMessages = messages }));
          cleanup();
+      }
+
+      private static Dictionary<string, string> FormOf( JObject form )
+      {
+         Dictionary<string, string> values = new Dictionary<string, string>();
+         if ( form != null )
+            foreach ( JProperty input in form.Properties() )
+               values[input.Name] = (string)input.Value;
+         return values;
       }
 
       private void SetAttribute( string name, string text )

@@ -39,10 +39,10 @@ namespace GeneXus.Utils
          return length >= s.Length ? s : s.Substring(s.Length - Math.Max(0, length));
       }
 
-      /// <summary>Compares ignoring trailing blanks: 0 when equal.</summary>
+      /// <summary>Compares the exact text: 0 when equal.</summary>
       public static int StrCmp( string a, string b )
       {
-         return Math.Sign(String.CompareOrdinal(RTrim(a), RTrim(b)));
+         return Math.Sign(String.CompareOrdinal(a ?? "", b ?? ""));
       }
 
       /// <summary>The number with a fixed count of decimals, right-aligned in a field of length characters.</summary>

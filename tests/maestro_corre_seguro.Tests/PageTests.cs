@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Npgsql;
 using Xunit;
@@ -326,6 +327,26 @@ namespace maestro_corre_seguro.Tests
          Assert.Equal(HttpStatusCode.BadRequest, Broker.Ajax("{\"events\":[\"VALID_NOTHING\"],\"parms\":[]}").StatusCode);
       }
 
+      [Fact]
+      public void AjaxEnter_InsertsBrokerOrRefusesBadDate( )
+      {
+         Broker.Empty();
+         Dictionary<string, string> form = FilledForm(Broker.Get(), "ajax");
+         form["_EventName"] = "EENTER.";
+
+         AjaxAnswer added = Enter(form);
+
+         Assert.DoesNotContain("<", added.Text);
+         Assert.Equal(new[] { "Los datos fueron agregados" }, added.Json["gxMessages"].Select(m => (string)m["text"]));
+         Assert.Equal("INS", (string)added.Json["gxValues"]["Gx_mode"]);
+         AssertRowHolds(Broker.Row(1), form);
+
+         form[F("VIGENCIA_HASTA")] = "31/02/2024 10:00:00";
+         AjaxAnswer refused = Enter(form);
+         Assert.Contains("Fecha u hora no válida en el campo maestro_corre_seguro_vigencia_hasta", refused.Json["gxMessages"].Select(m => (string)m["text"]));
+         Assert.Equal(1, Broker.Count());
+      }
+
       private class AjaxAnswer
       {
          public string Text;
@@ -334,7 +355,17 @@ namespace maestro_corre_seguro.Tests
 
       private static AjaxAnswer Validate( string id )
       {
-         var response = Broker.Ajax("{\"events\":[\"VALID_MAESTRO_CORRE_SEGURO_ID_MAESTRO_CORRE_SEGURO\"],\"parms\":[\"" + id + "\",\"INS\"]}");
+         return Read(Broker.Ajax("{\"events\":[\"VALID_MAESTRO_CORRE_SEGURO_ID_MAESTRO_CORRE_SEGURO\"],\"parms\":[\"" + id + "\",\"INS\"]}"));
+      }
+
+      /// <summary>Presses Confirmar as an Ajax event: the whole form posted in the body.</summary>
+      private static AjaxAnswer Enter( Dictionary<string, string> form )
+      {
+         return Read(Broker.Ajax(new JObject(new JProperty("events", new JArray("ENTER")), new JProperty("parms", new JArray()), new JProperty("form", JObject.FromObject(form))).ToString()));
+      }
+
+      private static AjaxAnswer Read( HttpResponseMessage response )
+      {
          Assert.Equal(HttpStatusCode.OK, response.StatusCode);
          string text = response.Content.ReadAsStringAsync().Result;
          return new AjaxAnswer { Text = text, Json = JObject.Parse(text) };
