@@ -280,8 +280,8 @@ namespace GeneXus.Http
          foreach ( JToken iparm in (JArray)metadata["iparms"] )
          {
             if ( iparm["postForm"] != null )
-               postedForm = FormOf(request["form"] as JObject);
-            if ( iparm["postForm"] != null || iparm["av"] == null )
+               postedForm = (request["form"] as JObject ?? new JObject()).ToObject<Dictionary<string, string>>();
+            if ( iparm["av"] == null )
                continue;
             string text = next < parms.Count ? (string)parms[next] : "";
             next++;
@@ -295,15 +295,6 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "application/json";
          httpContext.Response.Write(JsonConvert.SerializeObject(new { gxValues = answer.Values, gxProps = answer.Props, gxHiddens = answer.Hiddens, gxMessages = messages }));
          cleanup();
-      }
-
-      private static Dictionary<string, string> FormOf( JObject form )
-      {
-         Dictionary<string, string> values = new Dictionary<string, string>();
-         if ( form != null )
-            foreach ( JProperty input in form.Properties() )
-               values[input.Name] = (string)input.Value;
-         return values;
       }
 
       private void SetAttribute( string name, string text )
