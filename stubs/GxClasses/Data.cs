@@ -409,6 +409,7 @@ namespace GeneXus.Data.NTier
             return ( v is DBNull ) ? "" : Convert.ToString( v, System.Globalization.CultureInfo.InvariantCulture );
          }
 
+         /// <summary>Whole seconds, as the page's date-times are written and compared.</summary>
          public DateTime getGXDateTime( int id )
          {
             Object v = At( id );
@@ -416,7 +417,8 @@ namespace GeneXus.Data.NTier
             {
                return DateTime.MinValue;
             }
-            return Convert.ToDateTime( v, System.Globalization.CultureInfo.InvariantCulture );
+            DateTime value = Convert.ToDateTime( v, System.Globalization.CultureInfo.InvariantCulture );
+            return value.AddTicks( -( value.Ticks % TimeSpan.TicksPerSecond ) );
          }
 
          public bool wasNull( int id )

@@ -183,6 +183,13 @@ namespace maestro_corre_seguro.Tests
          Assert.Equal(DBNull.Value, after["telefono"]);
          foreach ( string column in before.Keys.Except(new[] { "calle", "segmentoid", "vigencia_hasta", "telefono" }) )
             Assert.Equal(before[column], after[column]);
+
+         // A date that another program wrote with fractions of a second.
+         Broker.Sql("UPDATE maestro_corre_seguro SET vigencia_desde = '2024-03-15 10:20:30.5' WHERE id_maestro_corre_seguro = 1");
+         form = Select(1).Form();
+         form[F("CALLE")] = "Otra calle";
+         Assert.Equal(new[] { "Los datos fueron actualizados" }, Broker.Press(form, "EENTER.").Messages);
+         Assert.Equal("Otra calle", Broker.Row(1)["calle"]);
       }
 
       [Fact]
