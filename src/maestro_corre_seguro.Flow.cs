@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 			gxfirstwebparm_bkp = gxfirstwebparm;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
 			{
-				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", 0);
+				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
 			}
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
 			GX_FocusControl = edtmaestro_corre_seguro_id_maestro_corre_seguro_Internalname;
@@ -176,28 +176,28 @@ namespace GeneXus.Programs
 			if ( IsIns( ) )
 			{
 				bttBtn_delete_Enabled = 0;
-				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
 			}
 		}
 
 		protected void disable_std_buttons_dsp( )
 		{
 			bttBtn_first_Visible = 0;
-			AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_first_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_first_Visible, 5, 0), true);
 			bttBtn_previous_Visible = 0;
-			AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_previous_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_previous_Visible, 5, 0), true);
 			bttBtn_next_Visible = 0;
-			AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_next_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_next_Visible, 5, 0), true);
 			bttBtn_last_Visible = 0;
-			AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_last_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_last_Visible, 5, 0), true);
 			bttBtn_select_Visible = 0;
-			AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_select_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_select_Visible, 5, 0), true);
 			bttBtn_delete_Visible = 0;
-			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
 			if ( IsDsp( ) )
 			{
 				bttBtn_enter_Visible = 0;
-				AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+				AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
 			}
 			DisableAttributes0G19( ) ;
 		}
@@ -216,7 +216,7 @@ namespace GeneXus.Programs
 			{
 				bttBtn_delete_Enabled = 1;
 			}
-			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
 			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
 			{
 				bttBtn_enter_Enabled = 0;
@@ -225,7 +225,7 @@ namespace GeneXus.Programs
 			{
 				bttBtn_enter_Enabled = 1;
 			}
-			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
 		}
 
 		protected void ZM0G19( short GX_JID )
@@ -666,7 +666,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			ScanKeyStart0G19( ) ;
 			if ( RcdFound19 == 0 )
 			{
@@ -692,7 +692,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_previous( ) ;
 			if ( RcdFound19 == 0 )
 			{
@@ -714,7 +714,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_next( ) ;
 			if ( RcdFound19 == 0 )
 			{
@@ -736,7 +736,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			ScanKeyStart0G19( ) ;
 			if ( RcdFound19 == 0 )
 			{

@@ -30,7 +30,7 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			Form.Textcolor = 0;
 			// 0xFFFFFF sets every red, green and blue bit, so the form background is white. A
 			// Textcolor of 0 makes the text black.
-			Form.Backcolor = (int)(0xFFFFFF) ;
+			Form.Backcolor = 0xFFFFFF ;
 			Form.Caption = "maestro_corre_seguro";
 			// A value of 1 means enabled or visible. Every edit field starts editable, and the
 			// buttons start shown. Later steps in the request can lower any of these to 0 for the
@@ -149,7 +149,7 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			// is also sent to the client, so the browser and server agree. LTrimStr with length 4
 			// and no decimals turns 0 into "0".
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// Loads the record for the key before the standalone steps run. Those steps then see
 			// the loaded values and the resulting mode.
 			getEqualNoModal( ) ;
@@ -225,15 +225,15 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			AssignAttri("", false, "A240maestro_corre_seguro_vpc", A240maestro_corre_seguro_vpc);
 			// Numeric IDs are written with up to 21 digits, no decimals and "." as the separator,
 			// then left-trimmed. For example, 42 is sent as "42".
-			AssignAttri("", false, "A206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( (decimal)(A206maestro_corre_seguro_corredorid), 21, 0, ".", "")));
+			AssignAttri("", false, "A206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( A206maestro_corre_seguro_corredorid, 21, 0, ".", "")));
 			// Date-times are written with a 10-character date part and an 8-character time part,
 			// using "/" and ":" as separators. The server and browser need the same layout to read
 			// these back.
 			AssignAttri("", false, "A241maestro_corre_seguro_vigencia_desde", context.localUtil.TToC( A241maestro_corre_seguro_vigencia_desde, 10, 8, 0, 3, "/", ":", " "));
 			AssignAttri("", false, "A242maestro_corre_seguro_vigencia_hasta", context.localUtil.TToC( A242maestro_corre_seguro_vigencia_hasta, 10, 8, 0, 3, "/", ":", " "));
 			AssignAttri("", false, "A243maestro_corre_seguro_activo", A243maestro_corre_seguro_activo);
-			AssignAttri("", false, "A207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(A207maestro_corre_seguro_segmentoid), 21, 0, ".", "")));
-			AssignAttri("", false, "A244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(A244maestro_corre_seguro_tiposegmentoid), 21, 0, ".", "")));
+			AssignAttri("", false, "A207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( A207maestro_corre_seguro_segmentoid, 21, 0, ".", "")));
+			AssignAttri("", false, "A244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( A244maestro_corre_seguro_tiposegmentoid, 21, 0, ".", "")));
 			AssignAttri("", false, "A245maestro_corre_seguro_numero_inscripcion", A245maestro_corre_seguro_numero_inscripcion);
 			AssignAttri("", false, "A246maestro_corre_seguro_tipo_nombramiento", A246maestro_corre_seguro_tipo_nombramiento);
 			AssignAttri("", false, "A247maestro_corre_seguro_nro_nombramiento", A247maestro_corre_seguro_nro_nombramiento);
@@ -257,7 +257,7 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			// The Z values are the values as loaded. They go in hidden fields and come back with
 			// the next post. They must use the same formatting as the matching A value, or a field
 			// that did not change will look changed.
-			GxWebStd.gx_hidden_field( context, "Z205maestro_corre_seguro_id_maestro_corre_seguro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z205maestro_corre_seguro_id_maestro_corre_seguro), 21, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z205maestro_corre_seguro_id_maestro_corre_seguro", StringUtil.LTrim( StringUtil.NToC( Z205maestro_corre_seguro_id_maestro_corre_seguro, 21, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z225maestro_corre_seguro_RUT_CORREDOR", Z225maestro_corre_seguro_RUT_CORREDOR);
 			GxWebStd.gx_hidden_field( context, "Z226maestro_corre_seguro_NOMBRE_CORREDOR", Z226maestro_corre_seguro_NOMBRE_CORREDOR);
 			GxWebStd.gx_hidden_field( context, "Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO", Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO);
@@ -274,12 +274,12 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z238maestro_corre_seguro_numero_ubicacion", Z238maestro_corre_seguro_numero_ubicacion);
 			GxWebStd.gx_hidden_field( context, "Z239maestro_corre_seguro_cod_postal", Z239maestro_corre_seguro_cod_postal);
 			GxWebStd.gx_hidden_field( context, "Z240maestro_corre_seguro_vpc", Z240maestro_corre_seguro_vpc);
-			GxWebStd.gx_hidden_field( context, "Z206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z206maestro_corre_seguro_corredorid), 21, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( Z206maestro_corre_seguro_corredorid, 21, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z241maestro_corre_seguro_vigencia_desde", context.localUtil.TToC( Z241maestro_corre_seguro_vigencia_desde, 10, 8, 0, 3, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z242maestro_corre_seguro_vigencia_hasta", context.localUtil.TToC( Z242maestro_corre_seguro_vigencia_hasta, 10, 8, 0, 3, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z243maestro_corre_seguro_activo", Z243maestro_corre_seguro_activo);
-			GxWebStd.gx_hidden_field( context, "Z207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z207maestro_corre_seguro_segmentoid), 21, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z244maestro_corre_seguro_tiposegmentoid), 21, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( Z207maestro_corre_seguro_segmentoid, 21, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( Z244maestro_corre_seguro_tiposegmentoid, 21, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z245maestro_corre_seguro_numero_inscripcion", Z245maestro_corre_seguro_numero_inscripcion);
 			GxWebStd.gx_hidden_field( context, "Z246maestro_corre_seguro_tipo_nombramiento", Z246maestro_corre_seguro_tipo_nombramiento);
 			GxWebStd.gx_hidden_field( context, "Z247maestro_corre_seguro_nro_nombramiento", Z247maestro_corre_seguro_nro_nombramiento);
@@ -299,8 +299,8 @@ using System.Web.SessionState; namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z261maestro_corre_seguro_tipo_vigencia", Z261maestro_corre_seguro_tipo_vigencia);
 			// The delete and confirm buttons can change with the mode, so their enabled state is
 			// sent after the mode. LTrimStr turns 1 into "1".
-			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
+			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
 			// Closes the hidden-field block. This must come after every gx_hidden_field call
 			// above.
 			SendCloseFormHiddens( ) ;

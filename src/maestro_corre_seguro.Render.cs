@@ -28,85 +28,85 @@ namespace GeneXus.Programs
 		{
 			edtmaestro_corre_seguro_id_maestro_corre_seguro_Enabled = 0;
 			// Enabled is sent as text: 0 formatted to width 5 and left-trimmed becomes "0".
-			AssignProp("", false, edtmaestro_corre_seguro_id_maestro_corre_seguro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_id_maestro_corre_seguro_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_id_maestro_corre_seguro_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_id_maestro_corre_seguro_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_RUT_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_RUT_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_RUT_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_RUT_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_RUT_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_NOMBRE_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_NOMBRE_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_NOMBRE_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_NOMBRE_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_NOMBRE_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_NOMBRE_CORREDOR_CORTO_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_NOMBRE_CORREDOR_CORTO_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_NOMBRE_CORREDOR_CORTO_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_NOMBRE_CORREDOR_CORTO_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_NOMBRE_CORREDOR_CORTO_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_DIRECCION_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_DIRECCION_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_DIRECCION_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_DIRECCION_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_DIRECCION_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_ID_COMUNA_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_ID_COMUNA_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_ID_COMUNA_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_ID_COMUNA_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_ID_COMUNA_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_CIUDAD_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_CIUDAD_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_CIUDAD_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_CIUDAD_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_CIUDAD_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_TIPO_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_TIPO_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_TIPO_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_TIPO_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_TIPO_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_CONTACTO_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_CONTACTO_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_CONTACTO_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_CONTACTO_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_CONTACTO_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_EMAIL_CORREDOR_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_EMAIL_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_EMAIL_CORREDOR_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_EMAIL_CORREDOR_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_EMAIL_CORREDOR_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_tipo_ubicacion_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_tipo_ubicacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_tipo_ubicacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_tipo_ubicacion_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_tipo_ubicacion_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_calle_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_calle_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_calle_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_calle_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_calle_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_numero_dir_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_numero_dir_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_numero_dir_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_numero_dir_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_numero_dir_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_tipo_ocupacion_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_tipo_ocupacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_tipo_ocupacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_tipo_ocupacion_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_tipo_ocupacion_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_numero_ubicacion_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_numero_ubicacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_numero_ubicacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_numero_ubicacion_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_numero_ubicacion_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_cod_postal_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_cod_postal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_cod_postal_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_cod_postal_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_cod_postal_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_vpc_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_vpc_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_vpc_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_vpc_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_vpc_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_corredorid_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_corredorid_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_corredorid_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_corredorid_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_corredorid_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_vigencia_desde_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_vigencia_desde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_vigencia_desde_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_vigencia_desde_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_vigencia_desde_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_vigencia_hasta_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_vigencia_hasta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_vigencia_hasta_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_vigencia_hasta_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_vigencia_hasta_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_activo_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_activo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_activo_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_activo_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_activo_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_segmentoid_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_segmentoid_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_segmentoid_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_segmentoid_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_segmentoid_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_tiposegmentoid_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_tiposegmentoid_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_tiposegmentoid_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_tiposegmentoid_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_tiposegmentoid_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_numero_inscripcion_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_numero_inscripcion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_numero_inscripcion_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_numero_inscripcion_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_numero_inscripcion_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_tipo_nombramiento_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_tipo_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_tipo_nombramiento_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_tipo_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_tipo_nombramiento_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_nro_nombramiento_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_nro_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_nro_nombramiento_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_nro_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_nro_nombramiento_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_fecha_nombramiento_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_fecha_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_fecha_nombramiento_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_fecha_nombramiento_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_fecha_nombramiento_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_telefono_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_telefono_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_telefono_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_telefono_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_telefono_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_gerente_general_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_gerente_general_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_gerente_general_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_gerente_general_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_gerente_general_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_email_gg_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_email_gg_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_email_gg_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_email_gg_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_email_gg_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_garantia_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_garantia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_garantia_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_garantia_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_garantia_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_compania_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_compania_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_compania_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_compania_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_compania_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_vigencia_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_vigencia_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_vigencia_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_gerente_finanzas_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_gerente_finanzas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_gerente_finanzas_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_gerente_finanzas_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_gerente_finanzas_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_email_gf_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_email_gf_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_email_gf_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_email_gf_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_email_gf_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_rc_garantia_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_garantia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_rc_garantia_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_garantia_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_rc_garantia_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_rc_compania_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_compania_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_rc_compania_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_compania_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_rc_compania_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_rc_vigencia_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_rc_vigencia_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_rc_vigencia_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_pol_rc_monto_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_monto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_pol_rc_monto_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_pol_rc_monto_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_pol_rc_monto_Enabled, 5, 0), true);
 			edtmaestro_corre_seguro_tipo_vigencia_Enabled = 0;
-			AssignProp("", false, edtmaestro_corre_seguro_tipo_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtmaestro_corre_seguro_tipo_vigencia_Enabled), 5, 0), true);
+			AssignProp("", false, edtmaestro_corre_seguro_tipo_vigencia_Internalname, "Enabled", StringUtil.LTrimStr( edtmaestro_corre_seguro_tipo_vigencia_Enabled, 5, 0), true);
 		}
 		#endregion
 		#region Integrity Hashes
@@ -240,7 +240,7 @@ namespace GeneXus.Programs
 			send_integrity_footer_hashes( ) ;
 			// The numeric keys are formatted to 21 integer digits with no decimals. Leading
 			// padding is then trimmed, so 42 is sent as "42".
-			GxWebStd.gx_hidden_field( context, "Z205maestro_corre_seguro_id_maestro_corre_seguro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z205maestro_corre_seguro_id_maestro_corre_seguro), 21, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z205maestro_corre_seguro_id_maestro_corre_seguro", StringUtil.LTrim( StringUtil.NToC( Z205maestro_corre_seguro_id_maestro_corre_seguro, 21, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z225maestro_corre_seguro_RUT_CORREDOR", Z225maestro_corre_seguro_RUT_CORREDOR);
 			GxWebStd.gx_hidden_field( context, "Z226maestro_corre_seguro_NOMBRE_CORREDOR", Z226maestro_corre_seguro_NOMBRE_CORREDOR);
 			GxWebStd.gx_hidden_field( context, "Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO", Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO);
@@ -257,14 +257,14 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z238maestro_corre_seguro_numero_ubicacion", Z238maestro_corre_seguro_numero_ubicacion);
 			GxWebStd.gx_hidden_field( context, "Z239maestro_corre_seguro_cod_postal", Z239maestro_corre_seguro_cod_postal);
 			GxWebStd.gx_hidden_field( context, "Z240maestro_corre_seguro_vpc", Z240maestro_corre_seguro_vpc);
-			GxWebStd.gx_hidden_field( context, "Z206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z206maestro_corre_seguro_corredorid), 21, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z206maestro_corre_seguro_corredorid", StringUtil.LTrim( StringUtil.NToC( Z206maestro_corre_seguro_corredorid, 21, 0, ",", "")));
 			// Date-times use a 10-character date and an 8-character time, joined by "/", ":" and a
 			// space. All three date fields must keep this same format.
 			GxWebStd.gx_hidden_field( context, "Z241maestro_corre_seguro_vigencia_desde", context.localUtil.TToC( Z241maestro_corre_seguro_vigencia_desde, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z242maestro_corre_seguro_vigencia_hasta", context.localUtil.TToC( Z242maestro_corre_seguro_vigencia_hasta, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z243maestro_corre_seguro_activo", Z243maestro_corre_seguro_activo);
-			GxWebStd.gx_hidden_field( context, "Z207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z207maestro_corre_seguro_segmentoid), 21, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z244maestro_corre_seguro_tiposegmentoid), 21, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z207maestro_corre_seguro_segmentoid", StringUtil.LTrim( StringUtil.NToC( Z207maestro_corre_seguro_segmentoid, 21, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z244maestro_corre_seguro_tiposegmentoid", StringUtil.LTrim( StringUtil.NToC( Z244maestro_corre_seguro_tiposegmentoid, 21, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z245maestro_corre_seguro_numero_inscripcion", Z245maestro_corre_seguro_numero_inscripcion);
 			GxWebStd.gx_hidden_field( context, "Z246maestro_corre_seguro_tipo_nombramiento", Z246maestro_corre_seguro_tipo_nombramiento);
 			GxWebStd.gx_hidden_field( context, "Z247maestro_corre_seguro_nro_nombramiento", Z247maestro_corre_seguro_nro_nombramiento);
@@ -284,8 +284,8 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z261maestro_corre_seguro_tipo_vigencia", Z261maestro_corre_seguro_tipo_vigencia);
 			// IsConfirmed and IsModified are formatted to a width of 4 with no decimals, then
 			// left-trimmed.
-			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
 			// Mode is right-trimmed so trailing padding in Gx_mode is not posted back.
 			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
 		}

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 				// separately from the edited A fields read from the visible controls below. A
 				// missing or non-numeric entry is converted by CToN with the same separators as
 				// the visible numeric fields.
-				Z205maestro_corre_seguro_id_maestro_corre_seguro = (decimal)(context.localUtil.CToN( cgiGet( "Z205maestro_corre_seguro_id_maestro_corre_seguro"), ",", "."));
+				Z205maestro_corre_seguro_id_maestro_corre_seguro = context.localUtil.CToN( cgiGet( "Z205maestro_corre_seguro_id_maestro_corre_seguro"), ",", ".");
 				Z225maestro_corre_seguro_RUT_CORREDOR = cgiGet( "Z225maestro_corre_seguro_RUT_CORREDOR");
 				Z226maestro_corre_seguro_NOMBRE_CORREDOR = cgiGet( "Z226maestro_corre_seguro_NOMBRE_CORREDOR");
 				Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO = cgiGet( "Z227maestro_corre_seguro_NOMBRE_CORREDOR_CORTO");
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 				n239maestro_corre_seguro_cod_postal = (String.IsNullOrEmpty(StringUtil.RTrim( A239maestro_corre_seguro_cod_postal)) ? true : false);
 				Z240maestro_corre_seguro_vpc = cgiGet( "Z240maestro_corre_seguro_vpc");
 				n240maestro_corre_seguro_vpc = (String.IsNullOrEmpty(StringUtil.RTrim( A240maestro_corre_seguro_vpc)) ? true : false);
-				Z206maestro_corre_seguro_corredorid = (decimal)(context.localUtil.CToN( cgiGet( "Z206maestro_corre_seguro_corredorid"), ",", "."));
+				Z206maestro_corre_seguro_corredorid = context.localUtil.CToN( cgiGet( "Z206maestro_corre_seguro_corredorid"), ",", ".");
 				n206maestro_corre_seguro_corredorid = ((Convert.ToDecimal(0)==A206maestro_corre_seguro_corredorid) ? true : false);
 				// The Z dates are converted with CToT and no validity check. Unlike the visible
 				// date fields, a bad hidden value raises no message here.
@@ -82,9 +82,9 @@ namespace GeneXus.Programs
 				n242maestro_corre_seguro_vigencia_hasta = ((DateTime.MinValue==A242maestro_corre_seguro_vigencia_hasta) ? true : false);
 				Z243maestro_corre_seguro_activo = cgiGet( "Z243maestro_corre_seguro_activo");
 				n243maestro_corre_seguro_activo = (String.IsNullOrEmpty(StringUtil.RTrim( A243maestro_corre_seguro_activo)) ? true : false);
-				Z207maestro_corre_seguro_segmentoid = (decimal)(context.localUtil.CToN( cgiGet( "Z207maestro_corre_seguro_segmentoid"), ",", "."));
+				Z207maestro_corre_seguro_segmentoid = context.localUtil.CToN( cgiGet( "Z207maestro_corre_seguro_segmentoid"), ",", ".");
 				n207maestro_corre_seguro_segmentoid = ((Convert.ToDecimal(0)==A207maestro_corre_seguro_segmentoid) ? true : false);
-				Z244maestro_corre_seguro_tiposegmentoid = (decimal)(context.localUtil.CToN( cgiGet( "Z244maestro_corre_seguro_tiposegmentoid"), ",", "."));
+				Z244maestro_corre_seguro_tiposegmentoid = context.localUtil.CToN( cgiGet( "Z244maestro_corre_seguro_tiposegmentoid"), ",", ".");
 				n244maestro_corre_seguro_tiposegmentoid = ((Convert.ToDecimal(0)==A244maestro_corre_seguro_tiposegmentoid) ? true : false);
 				Z245maestro_corre_seguro_numero_inscripcion = cgiGet( "Z245maestro_corre_seguro_numero_inscripcion");
 				n245maestro_corre_seguro_numero_inscripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A245maestro_corre_seguro_numero_inscripcion)) ? true : false);
@@ -261,7 +261,7 @@ namespace GeneXus.Programs
 					GX_FocusControl = edtmaestro_corre_seguro_vigencia_desde_Internalname;
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
-					A241maestro_corre_seguro_vigencia_desde = (DateTime)(DateTime.MinValue);
+					A241maestro_corre_seguro_vigencia_desde = DateTime.MinValue;
 					n241maestro_corre_seguro_vigencia_desde = false;
 					// The date is echoed back with TToC using 10 date characters and 8 time
 					// characters, with "/" and ":" as separators. This is the same layout used for
@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 					GX_FocusControl = edtmaestro_corre_seguro_vigencia_hasta_Internalname;
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
-					A242maestro_corre_seguro_vigencia_hasta = (DateTime)(DateTime.MinValue);
+					A242maestro_corre_seguro_vigencia_hasta = DateTime.MinValue;
 					n242maestro_corre_seguro_vigencia_hasta = false;
 					AssignAttri("", false, "A242maestro_corre_seguro_vigencia_hasta", context.localUtil.TToC( A242maestro_corre_seguro_vigencia_hasta, 10, 8, 0, 3, "/", ":", " "));
 				}
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 					GX_FocusControl = edtmaestro_corre_seguro_fecha_nombramiento_Internalname;
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
-					A248maestro_corre_seguro_fecha_nombramiento = (DateTime)(DateTime.MinValue);
+					A248maestro_corre_seguro_fecha_nombramiento = DateTime.MinValue;
 					n248maestro_corre_seguro_fecha_nombramiento = false;
 					AssignAttri("", false, "A248maestro_corre_seguro_fecha_nombramiento", context.localUtil.TToC( A248maestro_corre_seguro_fecha_nombramiento, 10, 8, 0, 3, "/", ":", " "));
 				}
