@@ -5,7 +5,8 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using System.Web.SessionState; namespace GeneXus.Programs
+using System.Web.SessionState;
+namespace GeneXus.Programs
 {
 	public partial class maestro_corre_seguro : GXDataArea, IRequiresSessionState
 	{
